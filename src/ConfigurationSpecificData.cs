@@ -52,9 +52,11 @@ namespace UnityFrame
                 if (instance == null)
                 {
                     // Calls to a Conditional method are removed unless its symbol is defined in
-                    // this file, so this line only runs because of the #define at the top; without
+                    // this file, so only the line for the #define at the top runs; without
                     // it, Instance returns null.
+                    NewLimbusInstance();
                     NewAdvancedGraphingInstance();
+                    NewMediaPlayerInstance();
                 }
                 return instance;
             }
